@@ -14,4 +14,19 @@ internal sealed class PictureStrip
     {
     }
     #endregion
+
+    #region Methods
+    /// <summary>
+    /// Chooses the picture at the position and marks it with a border
+    /// </summary>
+    /// <param name="position"></param>
+    internal void SetPosition(int position)
+    {
+        Position = position;
+        for (int i = 0; i < pictures.Count; i++)
+        {
+            pictures[i].BorderStyle = i == position ? BorderStyle.FixedSingle : BorderStyle.None;
+        }
+    }
+    #endregion
 }

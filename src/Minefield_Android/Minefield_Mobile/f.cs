@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -46,6 +47,36 @@ public sealed partial class SplashForm : Form
         ScreenHelper.CenterOnScreen(this);
         this.Width = 232;
         this.Height = 142;
+    }
+    #endregion
+
+    #region Events
+    private void stripPicture_Click(object sender, EventArgs e)
+    {
+        foreach (PictureStrip strip in new PictureStrip[] { firstStrip, secondStrip, thirdStrip })
+        {
+            int position = strip.pictures.IndexOf((PictureBox)sender);
+            if (position >= 0)
+            {
+                strip.SetPosition(position);
+            }
+        }
+    }
+
+    private void splashPicture_Click(object sender, EventArgs e)
+    {
+        using (GameForm gameForm = new GameForm(firstStrip.Position, secondStrip.Position, thirdStrip.Position))
+        {
+            gameForm.ShowDialog();
+        }
+    }
+
+    private void logoPicture_Click(object sender, EventArgs e)
+    {
+        using (MainForm mainForm = new MainForm())
+        {
+            mainForm.ShowDialog();
+        }
     }
     #endregion
 }

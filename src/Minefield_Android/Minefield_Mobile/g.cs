@@ -7,6 +7,8 @@ public sealed partial class GameForm : Form
     #region Properties
     private Board game;
     private DateTime stopTime;
+    private int minesLeft = 2;
+    private int difficulty = 2;
     #endregion
 
     #region Constructor
@@ -39,6 +41,100 @@ public sealed partial class GameForm : Form
         newExternalGame(paramMinesLeft, paramDifficulty);
 
         this.TopMost = true;
+    }
+    #endregion
+
+    #region Methods
+    /// <summary>
+    /// Starts a game with the settings of the title screen
+    /// </summary>
+    /// <param name="minesLeft">0 to 3: 10, 15, 20 or 25 mines in a hundred cells</param>
+    /// <param name="difficulty">0 to 3: how many opening moves the game makes, from 15 to none</param>
+    private void newExternalGame(int minesLeft, int difficulty)
+    {
+        this.minesLeft = minesLeft;
+        this.difficulty = difficulty;
+        newGame(this, new EventArgs());
+    }
+
+    /// <summary>
+    /// Shows the board after a move and the message that ends the game
+    /// </summary>
+    /// <param name="result"></param>
+    private void showMove(MoveResult result)
+    {
+        pTableBackGround.Invalidate();
+        mineCountLabel.Text = game.StatusText();
+        if (result != MoveResult.None)
+        {
+            timer.Stop();
+            new MessageForm(result == MoveResult.win ? "You win!" : "Game over").ShowDialog(this);
+            //take the keys back from the closed message
+            this.Focus();
+        }
+    }
+    #endregion
+
+    #region Events
+    private void newGame(object sender, EventArgs e)
+    {
+        int columns = pTableBackGround.Width / Cell.CellSize;
+        int rows = pTableBackGround.Height / Cell.CellSize;
+        pTableBackGround.BackgroundImage = new Bitmap(columns * Cell.CellSize, rows * Cell.CellSize);
+        game = new Board(columns, rows, 10 + 5 * minesLeft, pTableBackGround.BackgroundImage);
+
+        //the game plays for the player before the first move
+        for (int i = 0; i < (3 - difficulty) * 5 && game.MakeAutoMove() == MoveResult.None; i++)
+        {
+        }
+
+        stopTime = DateTime.Now;
+        timer.Start();
+        tbCounter.Text = "0";
+        showMove(MoveResult.None);
+    }
+
+    private void pTableBackGround_MouseDown(object sender, MouseEventArgs e)
+    {
+        if (e.X < pTableBackGround.BackgroundImage.Width && e.Y < pTableBackGround.BackgroundImage.Height)
+        {
+            showMove(game.ClickAtPixel(e.X, e.Y));
+        }
+    }
+
+    private void GameForm_KeyDown(object sender, KeyEventArgs e)
+    {
+        MoveResult result = MoveResult.None;
+        switch (e.KeyCode)
+        {
+            case Keys.Left:
+                game.MoveCursorBy(-1, 0);
+                break;
+            case Keys.Right:
+                game.MoveCursorBy(1, 0);
+                break;
+            case Keys.Up:
+                game.MoveCursorBy(0, -1);
+                break;
+            case Keys.Down:
+                game.MoveCursorBy(0, 1);
+                break;
+            case Keys.Enter:
+                result = game.ClickAtCursor(true);
+                break;
+            case Keys.Space:
+                result = game.ClickAtCursor(false);
+                break;
+            case Keys.Escape:
+                this.Close();
+                return;
+        }
+        showMove(result);
+    }
+
+    private void timer_Tick(object sender, EventArgs e)
+    {
+        tbCounter.Text = ((int)(DateTime.Now - stopTime).TotalSeconds).ToString();
     }
     #endregion
 }

@@ -40,6 +40,7 @@ public sealed partial class MessageForm : Form
         this.FormBorderStyle = FormBorderStyle.None;
         this.MaximizeBox = false;
         this.MinimizeBox = false;
+        this.StartPosition = FormStartPosition.Manual;
         this.Name = EncodedStrings.GetString(624887824);
         this.Text = EncodedStrings.GetString(624887841);
         this.TopMost = true;

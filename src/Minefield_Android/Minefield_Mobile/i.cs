@@ -212,6 +212,7 @@ internal sealed partial class Board
 
             if (allMinesFlagged())
             {
+                cell.redrawCell(Tileset);
                 return MoveResult.win;
             }
         }
