@@ -51,7 +51,7 @@ public sealed partial class MainForm : Form
         this.thirdLabel.Location = new Point(4, 40);
         this.thirdLabel.Name = "thirdLabel";
         this.thirdLabel.Size = new Size(220, 16);
-        this.thirdLabel.Text = "A minesweeper game for small screens.";
+        this.thirdLabel.Text = "A minesweeper game.";
 
         this.fourthLabel.Location = new Point(4, 56);
         this.fourthLabel.Name = "fourthLabel";
@@ -83,13 +83,13 @@ public sealed partial class MainForm : Form
 
         this.AcceptButton = this.button;
         this.ClientSize = new Size(228, 228);
+        this.Controls.Add(this.button);
         this.Controls.Add(this.firstLabel);
         this.Controls.Add(this.secondLabel);
         this.Controls.Add(this.thirdLabel);
         this.Controls.Add(this.fourthLabel);
         this.Controls.Add(this.textBox);
         this.Controls.Add(this.linkLabel);
-        this.Controls.Add(this.button);
         this.Name = "MainForm";
         this.Text = "About";
         this.ResumeLayout(false);
