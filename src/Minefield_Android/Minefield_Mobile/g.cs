@@ -68,7 +68,10 @@ public sealed partial class GameForm : Form
         if (result != MoveResult.None)
         {
             timer.Stop();
-            new MessageForm(result == MoveResult.win ? "You win!" : "Game over").ShowDialog(this);
+            using (MessageForm message = new MessageForm(result == MoveResult.win ? "You win!" : "Game over"))
+            {
+                message.ShowDialog(this);
+            }
             //take the keys back from the closed message
             this.Focus();
         }
@@ -84,8 +87,12 @@ public sealed partial class GameForm : Form
         game = new Board(columns, rows, 10 + 5 * minesLeft, pTableBackGround.BackgroundImage);
 
         //the game plays for the player before the first move
-        for (int i = 0; i < (3 - difficulty) * 5 && game.MakeAutoMove() == MoveResult.None; i++)
+        for (int i = 0; i < (3 - difficulty) * 5; i++)
         {
+            if (game.MakeAutoMove() != MoveResult.None)
+            {
+                break;
+            }
         }
 
         stopTime = DateTime.Now;
