@@ -480,9 +480,8 @@ internal sealed partial class Board
     /// <returns></returns>
     internal MoveResult ClickAtPixel(int x, int y)
     {
-        int cell_width = Cell.CellSize;
-        int gridX = x / cell_width;
-        int gridY = y / cell_width;
+        int gridX = x / Cell.CellSize;
+        int gridY = y / Cell.CellSize;
 
         // Move the cursor to the clicked cell
         MoveCursorTo(gridX, gridY);
@@ -496,8 +495,8 @@ internal sealed partial class Board
         else
         {
             // Calculate position on the cell
-            int deltaX = x - cell_width * gridX;
-            int deltaY = y - cell_width * gridY;
+            int deltaX = x - Cell.CellSize * gridX;
+            int deltaY = y - Cell.CellSize * gridY;
             double ratio;
 
             if (deltaX == 0)
@@ -506,7 +505,7 @@ internal sealed partial class Board
             }
             else
             {
-                ratio = (double)deltaY / (double)deltaX;
+                ratio = (double)deltaY / deltaX;
             }
             if (ratio < 1d)
             {

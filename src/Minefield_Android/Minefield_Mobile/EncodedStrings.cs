@@ -63,7 +63,6 @@ internal static class EncodedStrings
             if (stream == null) // Only once
             {
                 Assembly resourceAssembly = Assembly.GetExecutingAssembly();
-                Assembly callAssembly = Assembly.GetCallingAssembly();
 
                 prekeyed = false;
                 stream = new BinaryReader(resourceAssembly.GetManifestResourceStream("\u2003\u2009\u2006\u200A\u200A\u2001\u200B\u2005\u2002\u2008"));
@@ -73,9 +72,7 @@ internal static class EncodedStrings
                 else
                     data = stream.ReadBytes(num2); // First data
 
-                callAssembly = resourceAssembly;
-                AssemblyName assemblyName = callAssembly.GetName();
-                publicKeyToken = assemblyName.GetPublicKeyToken();
+                publicKeyToken = resourceAssembly.GetName().GetPublicKeyToken();
 
                 if (publicKeyToken != null && publicKeyToken.Length == 0)
                     publicKeyToken = null;

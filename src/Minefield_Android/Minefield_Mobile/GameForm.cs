@@ -17,7 +17,7 @@ public sealed partial class GameForm : Form
         InitializeComponent();
         Cell.CellSize = 15 + 5 * zoomLevel;
         Cell.init();
-        clockPicture.Image = (Image)Resources2.clockImg();
+        clockPicture.Image = Resources2.clockImg();
 
         //set colors
         Color color = Color.FromArgb(170, 197, 252);

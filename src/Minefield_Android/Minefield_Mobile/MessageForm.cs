@@ -10,7 +10,7 @@ public sealed partial class MessageForm : Form
         InitializeComponent();
         this.Height = 28;
         this.Width = 108;
-        pictureBoxForDisplay.Image = (Image)Resources2.helpImage();
+        pictureBoxForDisplay.Image = Resources2.helpImage();
         
         ScreenHelper.CenterOnScreen(this);
 

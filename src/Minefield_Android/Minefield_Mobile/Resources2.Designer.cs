@@ -1,5 +1,3 @@
-using System.Media;
-
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 internal sealed class Resources2
 {

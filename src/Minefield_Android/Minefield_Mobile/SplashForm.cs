@@ -14,8 +14,8 @@ public sealed partial class SplashForm : Form
     public SplashForm()
     {
         InitializeComponent();
-        splashPicture.Image = (Image)Resources2.splashImage();
-        logoPicture.Image = (Image)Resources2.logoImage();
+        splashPicture.Image = Resources2.splashImage();
+        logoPicture.Image = Resources2.logoImage();
 
         //set colors
         Color color = Color.FromArgb(178, 212, 239);
