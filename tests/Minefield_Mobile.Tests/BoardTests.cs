@@ -19,17 +19,17 @@ public class BoardTests
     private static MoveResult tap(Board board, Cell cell, bool open)
     {
         // the lower-left half of a cell opens it, the upper-right half flags it
-        return board.ClickAtPixel(cell.Row * 25 + (open ? 2 : 22), cell.Column * 25 + (open ? 22 : 2));
+        return board.ClickAtPixel(cell.Column * 25 + (open ? 2 : 22), cell.Row * 25 + (open ? 22 : 2));
     }
 
     private static Cell[] neighbours(Board board, Cell cell)
     {
-        return Helpers.Cells(board).Where(c => c != cell && Math.Abs(c.Row - cell.Row) < 2 && Math.Abs(c.Column - cell.Column) < 2).ToArray();
+        return Helpers.Cells(board).Where(c => c != cell && Math.Abs(c.Column - cell.Column) < 2 && Math.Abs(c.Row - cell.Row) < 2).ToArray();
     }
 
     private static int tileShown(Board board, Cell cell)
     {
-        Color shown = ((Bitmap)board.Tileset).GetPixel(cell.Row * 25 + 12, cell.Column * 25 + 12);
+        Color shown = ((Bitmap)board.BoardImage).GetPixel(cell.Column * 25 + 12, cell.Row * 25 + 12);
         Bitmap strip = Resources2.tilesImage();
         return Enumerable.Range(0, 14).Single(i => strip.GetPixel(i * strip.Height + strip.Height / 2, strip.Height / 2) == shown);
     }
@@ -141,12 +141,12 @@ public class BoardTests
 
         Cell[] cells = Helpers.Cells(board);
         Cell free = cells.First(c => !c.IsMine);
-        board.MoveCursorBy(free.Row - 9, free.Column - 9);
+        board.MoveCursorBy(free.Column - 9, free.Row - 9);
         board.ClickAtCursor(true);
         Assert.True(free.IsRevealed);
 
         Cell closed = cells.Last(c => !c.IsRevealed);
-        board.MoveCursorBy(closed.Row - free.Row, closed.Column - free.Column);
+        board.MoveCursorBy(closed.Column - free.Column, closed.Row - free.Row);
         board.ClickAtCursor(false);
         Assert.True(closed.IsFlagged);
     }
@@ -155,7 +155,7 @@ public class BoardTests
     public void TheCursorIsFramedWhereItIs()
     {
         Board board = newBoard(10);
-        Bitmap image = (Bitmap)board.Tileset;
+        Bitmap image = (Bitmap)board.BoardImage;
         Assert.Equal(Color.Red.ToArgb(), image.GetPixel(1, 12).ToArgb());
 
         board.MoveCursorBy(1, 1);

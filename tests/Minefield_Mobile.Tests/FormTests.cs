@@ -24,7 +24,7 @@ public class FormTests
     private static void tap(GameForm form, Cell cell)
     {
         Panel field = Helpers.Get<Panel>(form, "pTableBackGround");
-        Helpers.Raise(field, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.Row * Cell.CellSize + 1, (cell.Column + 1) * Cell.CellSize - 2, 0));
+        Helpers.Raise(field, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.Column * Cell.CellSize + 1, (cell.Row + 1) * Cell.CellSize - 2, 0));
     }
     #endregion
 
@@ -54,16 +54,16 @@ public class FormTests
             Panel field = Helpers.Get<Panel>(form, "pTableBackGround");
             Board game = Helpers.Get<Board>(form, "game");
             Assert.Equal(15, Cell.CellSize);
-            Assert.Same(field.BackgroundImage, game.Tileset);
-            Assert.Equal(new Size(field.Width / 15 * 15, field.Height / 15 * 15), game.Tileset.Size);
+            Assert.Same(field.BackgroundImage, game.BoardImage);
+            Assert.Equal(new Size(field.Width / 15 * 15, field.Height / 15 * 15), game.BoardImage.Size);
             Assert.Equal(form.ClientSize.Width, field.Right);
             Assert.Equal(form.ClientSize.Height, field.Bottom);
             Assert.Equal("0/" + minesExpected(form, 10), Helpers.Get<Label>(form, "mineCountLabel").Text);
             Assert.DoesNotContain(Helpers.Cells(game), c => c.IsRevealed || c.IsFlagged);
 
-            Helpers.Set(form, "stopTime", DateTime.Now.AddSeconds(-5));
+            Helpers.Set(form, "startTime", DateTime.Now.AddSeconds(-5));
             Helpers.Raise(Helpers.Get<Timer>(form, "timer"), "OnTick", EventArgs.Empty);
-            Assert.Equal("5", Helpers.Get<Label>(form, "tbCounter").Text);
+            Assert.Equal("5", Helpers.Get<Label>(form, "timeLabel").Text);
         }
 
         using (GameForm form = new GameForm(3, 0, 2))
@@ -84,11 +84,11 @@ public class FormTests
             Cell[] cells = Helpers.Cells(game);
             Cell free = cells.Last(c => !c.IsMine);
 
-            while (game.CursorPosition.X < free.Row)
+            while (game.CursorPosition.X < free.Column)
             {
                 key(form, Keys.Right);
             }
-            while (game.CursorPosition.Y < free.Column)
+            while (game.CursorPosition.Y < free.Row)
             {
                 key(form, Keys.Down);
             }
@@ -96,11 +96,11 @@ public class FormTests
             Assert.True(free.IsRevealed);
 
             Cell closed = cells.First(c => !c.IsRevealed);
-            while (game.CursorPosition.X > closed.Row)
+            while (game.CursorPosition.X > closed.Column)
             {
                 key(form, Keys.Left);
             }
-            while (game.CursorPosition.Y > closed.Column)
+            while (game.CursorPosition.Y > closed.Row)
             {
                 key(form, Keys.Up);
             }

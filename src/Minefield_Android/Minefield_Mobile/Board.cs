@@ -4,7 +4,7 @@ using System.Drawing;
 internal sealed partial class Board
 {
     #region Constructors
-    internal Board(int cellCountX, int cellCountY, int prct, Image image)
+    internal Board(int cellCountX, int cellCountY, int percent, Image image)
     {
         nCellCountX = cellCountX;
         nCellCountY = cellCountY;
@@ -19,9 +19,9 @@ internal sealed partial class Board
             }
         }
 
-        this.Tileset = image;
+        this.BoardImage = image;
         //number of mines
-        iMinesCount = cellCountX * cellCountY * prct / 100;
+        iMinesCount = cellCountX * cellCountY * percent / 100;
         reboot();
     }
     #endregion
@@ -83,8 +83,8 @@ internal sealed partial class Board
                 {
                     pCells[i, j].AdjacentMines = getNearbyMinesCount(i, j);
                 }
-                pCells[i, j].Row = i;
-                pCells[i, j].Column = j;
+                pCells[i, j].Column = i;
+                pCells[i, j].Row = j;
                 pCells[i, j].setTileStatus();
             }
         }
@@ -212,7 +212,7 @@ internal sealed partial class Board
 
             if (allMinesFlagged())
             {
-                cell.redrawCell(Tileset);
+                cell.redrawCell(BoardImage);
                 return MoveResult.win;
             }
         }
@@ -226,7 +226,7 @@ internal sealed partial class Board
         }
 
         // redraw the single cell
-        pCells[x, y].redrawCell(Tileset);
+        pCells[x, y].redrawCell(BoardImage);
 
         return MoveResult.None;
     }
@@ -288,7 +288,7 @@ internal sealed partial class Board
             {
                 cell.IsRevealed = true;
                 cell.setTileStatus();
-                cell.redrawCell(Tileset);
+                cell.redrawCell(BoardImage);
                 if (cell.AdjacentMines == 0)
                 {
                     // Open the fields around a cell without neighbouring mines
@@ -363,7 +363,7 @@ internal sealed partial class Board
         {
             for (int y = 0; y < nCellCountY; y++)
             {
-                pCells[x, y].redrawCell(Tileset);
+                pCells[x, y].redrawCell(BoardImage);
             }
         }
     }
@@ -407,7 +407,7 @@ internal sealed partial class Board
     {
         //deselect current selected cell
         pCells[this.CursorPosition.X, this.CursorPosition.Y].IsCursor = false;
-        pCells[this.CursorPosition.X, this.CursorPosition.Y].redrawCell(Tileset);
+        pCells[this.CursorPosition.X, this.CursorPosition.Y].redrawCell(BoardImage);
 
         //set selected cell
         this.CursorPosition.X = selectedX;
@@ -441,15 +441,15 @@ internal sealed partial class Board
         MoveCursorTo(newSelectedCell.X, newSelectedCell.Y);
 
         //redraw the new selected cell
-        pCells[newSelectedCell.X, newSelectedCell.Y].redrawCell(Tileset);
+        pCells[newSelectedCell.X, newSelectedCell.Y].redrawCell(BoardImage);
     }
 
     /// <summary>
     /// Clicks the cell under the cursor
     /// </summary>
-    /// <param name="direction">If true the cell is opened, otherwise its flag is toggled.</param>
+    /// <param name="open">If true the cell is opened, otherwise its flag is toggled.</param>
     /// <returns></returns>
-    internal MoveResult ClickAtCursor(bool direction)
+    internal MoveResult ClickAtCursor(bool open)
     {
         int x = Cell.CellSize * CursorPosition.X;
         int y = Cell.CellSize * CursorPosition.Y;
@@ -460,7 +460,7 @@ internal sealed partial class Board
         }
         else
         {
-            if (direction)
+            if (open)
             {
                 y += Cell.CellSize / 2;
             }
@@ -535,6 +535,6 @@ internal sealed partial class Board
     private int minesFlagged;
 
     //graphics
-    internal Image Tileset = null;
+    internal Image BoardImage = null;
     #endregion
 }

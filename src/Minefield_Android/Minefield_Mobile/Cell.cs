@@ -9,8 +9,8 @@ internal sealed class Cell : IDisposable
     #endregion
 
     #region Properties
-    internal int Row = -1;
     internal int Column = -1;
+    internal int Row = -1;
     internal bool IsMine;
     internal bool IsRevealed;
     internal bool IsFlagged;
@@ -81,7 +81,7 @@ internal sealed class Cell : IDisposable
     /// <param name="image"></param>
     internal void redrawCell(Image image)
     {
-        Rectangle square = new Rectangle(Row * CellSize, Column * CellSize, CellSize, CellSize);
+        Rectangle square = new Rectangle(Column * CellSize, Row * CellSize, CellSize, CellSize);
         using (Graphics graphics = Graphics.FromImage(image))
         {
             graphics.FillRectangle(_textures[tileIndex], square);

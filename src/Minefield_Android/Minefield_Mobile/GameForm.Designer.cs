@@ -6,7 +6,7 @@ public sealed partial class GameForm : Form
 {
     private System.ComponentModel.IContainer components = null;
     private PictureBox clockPicture;
-    private Label tbCounter;
+    private Label timeLabel;
     private Label mineCountLabel;
     private PictureBox statusPicture;
     private Panel pBackgroundColor;
@@ -32,7 +32,7 @@ public sealed partial class GameForm : Form
         this.components = new System.ComponentModel.Container();
         this.pBackgroundColor = new Panel();
         this.clockPicture = new PictureBox();
-        this.tbCounter = new Label();
+        this.timeLabel = new Label();
         this.statusPicture = new PictureBox();
         this.mineCountLabel = new Label();
         this.pTableBackGround = new Panel();
@@ -41,7 +41,7 @@ public sealed partial class GameForm : Form
         this.SuspendLayout();
 
         this.pBackgroundColor.Controls.Add(this.clockPicture);
-        this.pBackgroundColor.Controls.Add(this.tbCounter);
+        this.pBackgroundColor.Controls.Add(this.timeLabel);
         this.pBackgroundColor.Controls.Add(this.statusPicture);
         this.pBackgroundColor.Controls.Add(this.mineCountLabel);
         this.pBackgroundColor.Controls.Add(this.pTableBackGround);
@@ -54,9 +54,9 @@ public sealed partial class GameForm : Form
         this.clockPicture.Name = "clockPicture";
         this.clockPicture.Size = new Size(16, 16);
 
-        this.tbCounter.Location = new Point(24, 6);
-        this.tbCounter.Name = "tbCounter";
-        this.tbCounter.Size = new Size(40, 16);
+        this.timeLabel.Location = new Point(24, 6);
+        this.timeLabel.Name = "timeLabel";
+        this.timeLabel.Size = new Size(40, 16);
 
         this.statusPicture.Image = Resources2.statusImage();
         this.statusPicture.Location = new Point(72, 2);

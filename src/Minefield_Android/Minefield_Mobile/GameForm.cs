@@ -6,13 +6,13 @@ public sealed partial class GameForm : Form
 {
     #region Properties
     private Board game;
-    private DateTime stopTime;
-    private int minesLeft = 2;
+    private DateTime startTime;
+    private int minesLevel = 2;
     private int difficulty = 2;
     #endregion
 
     #region Constructor
-    public GameForm(int paramMinesLeft, int paramDifficulty, int zoomLevel)
+    public GameForm(int minesLevel, int difficulty, int zoomLevel)
     {
         InitializeComponent();
         Cell.CellSize = 15 + 5 * zoomLevel;
@@ -23,7 +23,7 @@ public sealed partial class GameForm : Form
         Color color = Color.FromArgb(170, 197, 252);
 
         mineCountLabel.BackColor = color;
-        tbCounter.BackColor = color;
+        timeLabel.BackColor = color;
         pBackgroundColor.BackColor = color;
         pTableBackGround.BackColor = color;
 
@@ -38,7 +38,7 @@ public sealed partial class GameForm : Form
 
         //all the coding about the minefield game is in here
         newGame(this, new EventArgs());
-        newExternalGame(paramMinesLeft, paramDifficulty);
+        newExternalGame(minesLevel, difficulty);
 
         this.TopMost = true;
     }
@@ -48,11 +48,11 @@ public sealed partial class GameForm : Form
     /// <summary>
     /// Starts a game with the settings of the title screen
     /// </summary>
-    /// <param name="minesLeft">0 to 3: 10, 15, 20 or 25 mines in a hundred cells</param>
+    /// <param name="minesLevel">0 to 3: 10, 15, 20 or 25 mines in a hundred cells</param>
     /// <param name="difficulty">0 to 3: how many opening moves the game makes, from 15 to none</param>
-    private void newExternalGame(int minesLeft, int difficulty)
+    private void newExternalGame(int minesLevel, int difficulty)
     {
-        this.minesLeft = minesLeft;
+        this.minesLevel = minesLevel;
         this.difficulty = difficulty;
         newGame(this, new EventArgs());
     }
@@ -84,7 +84,7 @@ public sealed partial class GameForm : Form
         int columns = pTableBackGround.Width / Cell.CellSize;
         int rows = pTableBackGround.Height / Cell.CellSize;
         pTableBackGround.BackgroundImage = new Bitmap(columns * Cell.CellSize, rows * Cell.CellSize);
-        game = new Board(columns, rows, 10 + 5 * minesLeft, pTableBackGround.BackgroundImage);
+        game = new Board(columns, rows, 10 + 5 * minesLevel, pTableBackGround.BackgroundImage);
 
         //the game plays for the player before the first move
         for (int i = 0; i < (3 - difficulty) * 5; i++)
@@ -95,9 +95,9 @@ public sealed partial class GameForm : Form
             }
         }
 
-        stopTime = DateTime.Now;
+        startTime = DateTime.Now;
         timer.Start();
-        tbCounter.Text = "0";
+        timeLabel.Text = "0";
         showMove(MoveResult.None);
     }
 
@@ -141,7 +141,7 @@ public sealed partial class GameForm : Form
 
     private void timer_Tick(object sender, EventArgs e)
     {
-        tbCounter.Text = ((int)(DateTime.Now - stopTime).TotalSeconds).ToString();
+        timeLabel.Text = ((int)(DateTime.Now - startTime).TotalSeconds).ToString();
     }
     #endregion
 }
