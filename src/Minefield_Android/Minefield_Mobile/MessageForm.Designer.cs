@@ -29,7 +29,7 @@ public sealed partial class MessageForm : Form
         this.pictureBoxForDisplay.Location = new Point(0, 0);
         this.pictureBoxForDisplay.Name = EncodedStrings.GetString(624889803);
         this.pictureBoxForDisplay.Size = new Size(108, 28);
-        this.pictureBoxForDisplay.Click += new EventHandler(this.NotificationForm_Click);
+        this.pictureBoxForDisplay.Click += new EventHandler(this.pictureBoxForDisplay_Click);
 
         this.AutoScaleDimensions = new SizeF(96F, 96F);
         this.AutoScaleMode = AutoScaleMode.Dpi;
@@ -44,7 +44,7 @@ public sealed partial class MessageForm : Form
         this.Name = EncodedStrings.GetString(624887824);
         this.Text = EncodedStrings.GetString(624887841);
         this.TopMost = true;
-        this.KeyDown += new KeyEventHandler(this.HelpNotificationForm_KeyDown);
+        this.KeyDown += new KeyEventHandler(this.MessageForm_KeyDown);
         this.ResumeLayout(false);
     }
 

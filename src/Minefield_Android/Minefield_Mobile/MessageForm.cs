@@ -16,9 +16,9 @@ public sealed partial class MessageForm : Form
 
         //write text on help image
         Graphics graphics = Graphics.FromImage(this.pictureBoxForDisplay.Image);
-        SizeF handleTextSize = graphics.MeasureString(text, this.Font);
+        SizeF textSize = graphics.MeasureString(text, this.Font);
 	    //draw text centered on the image
-	    graphics.DrawString(text, this.Font, new SolidBrush(Color.FromArgb(59, 86, 142)), new RectangleF((this.Width - handleTextSize.Width) / 2, (this.Height - handleTextSize.Height) / 2, handleTextSize.Width, handleTextSize.Height));
+	    graphics.DrawString(text, this.Font, new SolidBrush(Color.FromArgb(59, 86, 142)), new RectangleF((this.Width - textSize.Width) / 2, (this.Height - textSize.Height) / 2, textSize.Width, textSize.Height));
     }
     #endregion
 
@@ -28,7 +28,7 @@ public sealed partial class MessageForm : Form
         this.Close();
     }
     
-    private void NotificationForm_Click(object sender, System.EventArgs e)
+    private void pictureBoxForDisplay_Click(object sender, System.EventArgs e)
     {
         this.Close();
     }
@@ -38,7 +38,7 @@ public sealed partial class MessageForm : Form
         this.Close();
     }
 
-    private void HelpNotificationForm_KeyDown(object sender, KeyEventArgs e)
+    private void MessageForm_KeyDown(object sender, KeyEventArgs e)
     {
         this.Close();
     }

@@ -19,26 +19,25 @@ internal static class ScreenHelper
     }
     #region x,y sizing functions
     /// <summary>
-    ///  form1 - Parent Form
-    ///  form2 - Child Form
+    /// Centers the child form over the parent form
     /// </summary>
-    /// <param name="form1"></param>
-    /// <param name="form2"></param>
-    internal static void CenterOver(Form form1, Form form2)
+    /// <param name="parentForm"></param>
+    /// <param name="childForm"></param>
+    internal static void CenterOver(Form parentForm, Form childForm)
     {
         int sy = 0, sx = 0;
 
-        if (form1.Height >= form2.Height)
-            sy = form1.Top + (form1.Height - form2.Height) / 2;
+        if (parentForm.Height >= childForm.Height)
+            sy = parentForm.Top + (parentForm.Height - childForm.Height) / 2;
         else
-            sy = form1.Top - (form2.Height - form1.Height) / 2;
+            sy = parentForm.Top - (childForm.Height - parentForm.Height) / 2;
 
-        if (form1.Width >= form2.Width)
-            sx = form1.Left + (form1.Width - form2.Width) / 2;
+        if (parentForm.Width >= childForm.Width)
+            sx = parentForm.Left + (parentForm.Width - childForm.Width) / 2;
         else
-            sx = form1.Left - (form2.Width - form1.Width) / 2;
+            sx = parentForm.Left - (childForm.Width - parentForm.Width) / 2;
 
-        SetInnerFormLocation(sy, sx, form2);
+        SetInnerFormLocation(sy, sx, childForm);
     }
     internal static void CenterOnScreen(Form form)
     {
