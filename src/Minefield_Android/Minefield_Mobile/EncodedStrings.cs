@@ -15,34 +15,34 @@ internal static class ByteCipher
     /// <summary>
     /// decrypt strings from metadata
     /// </summary>
-    /// <param name="eaxEncryption"></param>
-    /// <param name="exEncData"></param>
+    /// <param name="key"></param>
+    /// <param name="data"></param>
     /// <returns></returns>
-    public static byte[] DecryptBytes(byte[] eaxEncryption, byte[] exEncData)
+    public static byte[] DecryptBytes(byte[] key, byte[] data)
     {
-        byte dwCountValue = eaxEncryption[1];
-        int dataCount = exEncData.Length;
-        byte deccountValue = (byte)(dataCount + 11 ^ dwCountValue + 7);
-        uint dwRandomKeyNumber = (uint)(eaxEncryption[0] + (eaxEncryption[2] << 8)) + ((uint)deccountValue << 3);
+        byte keyByte = key[1];
+        int dataCount = data.Length;
+        byte previousByte = (byte)(dataCount + 11 ^ keyByte + 7);
+        uint randomState = (uint)(key[0] + (key[2] << 8)) + ((uint)previousByte << 3);
 
-        ushort randomFactorForDecoding = 0;
+        ushort randomBits = 0;
         for (int i = 0; i < dataCount; i++)
         {
             if ((i & 1) == 0)
             {
-                dwRandomKeyNumber = dwRandomKeyNumber * 214013 + 2531011;
-                randomFactorForDecoding = (ushort)(dwRandomKeyNumber >> 16);
+                randomState = randomState * 214013 + 2531011;
+                randomBits = (ushort)(randomState >> 16);
             }
 
-            byte bPreviousCount = (byte)randomFactorForDecoding;
-            randomFactorForDecoding >>= 8;
+            byte randomByte = (byte)randomBits;
+            randomBits >>= 8;
 
-            byte bDataValueCurrent = exEncData[i];
-            exEncData[i] = (byte)(bDataValueCurrent ^ dwCountValue ^ (byte)(deccountValue + 3) ^ bPreviousCount);
+            byte encryptedByte = data[i];
+            data[i] = (byte)(encryptedByte ^ keyByte ^ (byte)(previousByte + 3) ^ randomByte);
 
-            deccountValue = bDataValueCurrent;
+            previousByte = encryptedByte;
         }
-        return exEncData;
+        return data;
     }
     #endregion
 }
@@ -66,11 +66,11 @@ internal static class EncodedStrings
 
                 prekeyed = false;
                 stream = new BinaryReader(resourceAssembly.GetManifestResourceStream("\u2003\u2009\u2006\u200A\u200A\u2001\u200B\u2005\u2002\u2008"));
-                short num2 = (short)(stream.ReadInt16() ^ 0x94c);
-                if (num2 == 0)
-                    resourceLength = (short)(stream.ReadInt16() ^ -10946);
+                short sharedKeyLength = (short)(stream.ReadInt16() ^ 0x94c);
+                if (sharedKeyLength == 0)
+                    keyLength = (short)(stream.ReadInt16() ^ -10946);
                 else
-                    data = stream.ReadBytes(num2); // First data
+                    sharedKey = stream.ReadBytes(sharedKeyLength); // First data
 
                 publicKeyToken = resourceAssembly.GetName().GetPublicKeyToken();
 
@@ -81,40 +81,40 @@ internal static class EncodedStrings
             int position = key ^ 624888900;
             stream.BaseStream.Position = position;
 
-            byte[] encrypted;
+            byte[] cipherKey;
 
-            if (data != null)
-                encrypted = data; // Prekeyed data from the ReadBytes above
+            if (sharedKey != null)
+                cipherKey = sharedKey; // Prekeyed data from the ReadBytes above
             else
             {
                 short length;
 
-                if (resourceLength != -1)
-                    length = resourceLength; // Second data of same size
+                if (keyLength != -1)
+                    length = keyLength; // Second data of same size
                 else
                 {
                     length = (short)(stream.ReadInt16() ^ 0x2154 ^ position); // Second data of custom size
                 }
-                encrypted = length == 0 ? null : stream.ReadBytes(length);
+                cipherKey = length == 0 ? null : stream.ReadBytes(length);
             }
 
             int byteLength = stream.ReadInt32() ^ position ^ 305061762; // ReadBytes and ReadString count
-            bool isBigEndian = (byteLength & int.MinValue) != 0;
+            bool isSingleByte = (byteLength & int.MinValue) != 0;
 
-            if (isBigEndian)
+            if (isSingleByte)
                 byteLength &= int.MaxValue;
 
-            byte[] bytes = ByteCipher.DecryptBytes(encrypted, stream.ReadBytes(byteLength));
+            byte[] bytes = ByteCipher.DecryptBytes(cipherKey, stream.ReadBytes(byteLength));
 
             if (publicKeyToken != null != prekeyed)
                 for (int i = 0; i < byteLength; i++)
                 {
-                    byte key2 = publicKeyToken[i & 7];
-                    key2 = (byte)(key2 << 3 | key2 >> 5);
-                    bytes[i] = (byte)(bytes[i] ^ key2);
+                    byte tokenByte = publicKeyToken[i & 7];
+                    tokenByte = (byte)(tokenByte << 3 | tokenByte >> 5);
+                    bytes[i] = (byte)(bytes[i] ^ tokenByte);
                 }
 
-            if (isBigEndian && !prekeyed)
+            if (isSingleByte && !prekeyed)
             {
                 char[] chars = new char[byteLength];
 
@@ -135,7 +135,7 @@ internal static class EncodedStrings
                 stream.Close();
                 stream = null;
                 publicKeyToken = null;
-                data = null;
+                sharedKey = null;
             }
             return text;
         }
@@ -144,8 +144,8 @@ internal static class EncodedStrings
     private static readonly Dictionary<int, string> dictionary = new Dictionary<int, string>(Count);
 
     private static BinaryReader stream;
-    private static byte[] data;
-    private static short resourceLength;
+    private static byte[] sharedKey;
+    private static short keyLength;
     private static bool prekeyed;
     private static byte[] publicKeyToken;
 }
